@@ -1,0 +1,25 @@
+using System;
+
+namespace GravidaAssessmentDoctor.Droid.AndroidService
+{
+    public class VersionInfo : GravidaAssessmentDoctor.Service.InVersionInfo
+    {
+        /// <summary>
+        /// Returns the VersionName, not the numeric version code, despite the method name; gives
+        /// "0" on failure.
+        /// </summary>
+        public string GetVersionCode()
+        {
+            try
+            {
+                var context = global::Android.App.Application.Context;
+                string version = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
+                return version;
+            }
+            catch (Exception ex)
+            {
+                return "0";
+            }
+        }
+    }
+}
