@@ -1,6 +1,4 @@
 namespace GravidaAssessmentDoctor.IMService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
 
     public  void UpdateVcardInformationAndUserMapping2Async(VcardInformation information, bool isUpdatePhoto, object userState) {

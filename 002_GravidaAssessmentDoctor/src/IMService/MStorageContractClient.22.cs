@@ -1,8 +1,6 @@
 namespace GravidaAssessmentDoctor.IMService {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MStorageContractClient : System.ServiceModel.ClientBase<IMStorageContract>, IMStorageContract {
         public void CreateConGroupAsync(string ownerJid, string sGroupName, string sDescription, object userState) {
 			if ((this.onBeginCreateConGroupDelegate == null)) {

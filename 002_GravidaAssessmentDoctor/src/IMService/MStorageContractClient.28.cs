@@ -6,8 +6,6 @@ namespace GravidaAssessmentDoctor.IMService {
     using System.ServiceModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class MStorageContractClient : ClientBase<IMStorageContract>, IMStorageContract {
         public void GetWebGroupMsgLogsByPageAsync(string memberJid, string groupJid, int nPageNo, int nPageSize, string sFileter, object userState) {
             if ((this.onBeginGetWebGroupMsgLogsByPageDelegate == null)) {
