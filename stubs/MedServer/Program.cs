@@ -1,8 +1,42 @@
-// Stand-in for the back end (IMService SOAP service, XMPP server, web endpoints); filled by its issue.
+// Part of the stand-in for the back end (MedServer): the command line; starts the server until stdin closes or Ctrl-C.
+using System;
+using System.Threading;
+
 namespace MedServer
 {
     public static class Program
     {
-        public static int Main(string[] args) { return 0; }
+        public static int Main(string[] args)
+        {
+            var o = new ServerOptions();
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                switch (args[i])
+                {
+                    case "--soap-port": o.SoapPort = int.Parse(args[i + 1]); break;
+                    case "--web-port": o.WebPort = int.Parse(args[i + 1]); break;
+                    case "--xmpp-port": o.XmppPort = int.Parse(args[i + 1]); break;
+                    case "--version": o.Version = args[i + 1]; break;
+                    case "--seed": o.SeedPath = args[i + 1]; break;
+                    default:
+                        Console.Error.WriteLine("usage: MedServer [--soap-port 8018] [--web-port 8020] [--xmpp-port 5222] [--version 1] [--seed seed.json]");
+                        return 2;
+                }
+            }
+            Console.OutputEncoding = System.Text.Encoding.UTF8;
+            using (Server server = Server.Start(o))
+            {
+                Console.WriteLine("MedServer on 127.0.0.1: SOAP " + o.SoapPort + " (/IMService/Storage/...), web " + o.WebPort
+                    + ", XMPP " + o.XmppPort + " (domain " + Server.Domain + "), update version " + o.Version);
+                foreach (var a in server.SeedAccounts)
+                    Console.WriteLine("account " + a.User + " / " + a.Password + " / " + a.NickName + " / " + a.Phone);
+                Console.WriteLine("Press Ctrl-C or close stdin to stop.");
+                var done = new ManualResetEventSlim();
+                Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
+                new Thread(() => { while (Console.In.ReadLine() != null) { } done.Set(); }) { IsBackground = true }.Start();
+                done.Wait();
+            }
+            return 0;
+        }
     }
 }
