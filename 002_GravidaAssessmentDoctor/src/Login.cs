@@ -2,7 +2,7 @@ using GravidaAssessmentDoctor.Controls;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 
-namespace GravidaAssessmentDoctor
+namespace GravidaAssessmentDoctor.Pages
 {
     public class Login : ContentPage
     {

@@ -3,7 +3,6 @@ using Xamarin.Forms;
 using Newtonsoft.Json.Linq;
 using GravidaAssessmentDoctor.ViewModel;
 using GravidaAssessmentDoctor.Utils;
-using GravidaAssessmentDoctor.Public.ScHelper;
 
 namespace GravidaAssessmentDoctor
 {
