@@ -17,14 +17,13 @@ using GravidaAssessmentDoctor.Droid.Controls;
 using GravidaAssessmentDoctor.Droid.RSA;
 using GravidaAssessmentDoctor.Droid.UserInfo;
 using GravidaAssessmentDoctor.Pages;
-using GravidaAssessmentDoctor.Pages.PersonInfo;
 using GravidaAssessmentDoctor.Utils;
 using GravidaAssessmentDoctor.ViewModel;
 using Xamarin.Forms;
 
 namespace GravidaAssessmentDoctor.Droid
 {
-    [Activity(Label = "高危孕产妇管理系统", ScreenOrientation = ScreenOrientation.Portrait, Icon = "@drawable/icon",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
+    [Activity(Label = "高危孕产妇管理系统", MainLauncher = true, ScreenOrientation = ScreenOrientation.Portrait, Icon = "@drawable/icon",ConfigurationChanges = Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize)]
     public class MainActivity : Xamarin.Forms.Platform.Android.FormsApplicationActivity
     {
         public Xamarin.Forms.Application AndroidApplication;
@@ -47,7 +46,7 @@ namespace GravidaAssessmentDoctor.Droid
         private bool IscCon;
         private string LocalUser;
         private string LocalPassword;
-        private IMService.MStorageContractClient client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.BasicHttpBinding_MStorageContract1);
+        private IMService.MStorageContractClient client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.IMService_HTTP);
         private string AuthorizeCode = "";
         private StorageUserInformation UserInformation = new StorageUserInformation();
         private string APKurl = "";
@@ -184,11 +183,11 @@ namespace GravidaAssessmentDoctor.Droid
                 client.Close();
                 if (App.IsLan)
                 {
-                    client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.WSHttpBinding_MStorageContract);
+                    client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.IMService_HTTPS);
                 }
                 else
                 {
-                    client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.BasicHttpBinding_MStorageContract1);
+                    client = new IMService.MStorageContractClient(IMService.MStorageContractClient.EndpointConfiguration.IMService_HTTP);
                 }
                 client.CreateRandomAuthorizeCodeCompleted += client_CreateRandomAuthorizeCodeCompleted;
                 client.GetIsExistVcardByJidCompleted += client_GetIsExistVcardByJidCompleted;
@@ -224,8 +223,8 @@ namespace GravidaAssessmentDoctor.Droid
             }
             else
             {
-                LoginVM.InstanceL.IsRuning = false;
-                LoginVM.InstanceL.LoginIsEnabled = true;
+                LoginVM.Instance.IsRuning = false;
+                LoginVM.Instance.LoginIsEnabled = true;
                 Toast.MakeText(this, "网络无法连接，请检查设置！", ToastLength.Long).Show();
             }
         }
@@ -370,8 +369,8 @@ namespace GravidaAssessmentDoctor.Droid
             }
             else
             {
-                LoginVM.InstanceL.LoginIsEnabled = true;
-                LoginVM.InstanceL.IsRuning = false;
+                LoginVM.Instance.LoginIsEnabled = true;
+                LoginVM.Instance.IsRuning = false;
                 App.ShowToast("获取验证码失败！");
             }
 
@@ -588,8 +587,8 @@ namespace GravidaAssessmentDoctor.Droid
             {
                 agsXMPP.LansaRen.WorkSpace.Instance.IsFirstLogin = false;
             }
-            LoginVM.InstanceL.LoginIsEnabled = true;
-            LoginVM.InstanceL.IsRuning = false;
+            LoginVM.Instance.LoginIsEnabled = true;
+            LoginVM.Instance.IsRuning = false;
             IsAuthError = true;
             IsAutomaticLogin = false;
             if ((sender as agsXMPP.Xml.Dom.Element).InnerXml.Contains("<conflict"))
@@ -632,8 +631,8 @@ namespace GravidaAssessmentDoctor.Droid
             {
                 agsXMPP.LansaRen.WorkSpace.Instance.IsFirstLogin = false;
             }
-            LoginVM.InstanceL.LoginIsEnabled = true;
-            LoginVM.InstanceL.IsRuning = false;
+            LoginVM.Instance.LoginIsEnabled = true;
+            LoginVM.Instance.IsRuning = false;
             IsAuthError = true;
             IsAutomaticLogin = false;
             if (!IsReconnect)

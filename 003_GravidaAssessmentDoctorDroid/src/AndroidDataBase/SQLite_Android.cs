@@ -7,6 +7,7 @@ using SQLite.Net.Interop;
 using Xamarin.Forms;
 using Android.OS;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GravidaAssessmentDoctor.Droid.AndroidDataBase.SQLite_Android))]
 namespace GravidaAssessmentDoctor.Droid.AndroidDataBase
 {
     public class SQLite_Android  : ISQLite

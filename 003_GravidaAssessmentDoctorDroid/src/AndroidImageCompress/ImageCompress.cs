@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using StreamReader = System.IO.StreamReader;
 using StreamWriter = System.IO.StreamWriter;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GravidaAssessmentDoctor.Droid.AndroidImageCompress.AndroidImageComPress))]
 namespace GravidaAssessmentDoctor.Droid.AndroidImageCompress
 {
 

@@ -6,6 +6,7 @@ using GravidaAssessmentDoctor.Service;
 using Xamarin.Forms;
 using ZXing.Mobile;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GravidaAssessmentDoctor.Droid.AndroidService.QrCodeScanningService))]
 namespace GravidaAssessmentDoctor.Droid.AndroidService
 {
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GravidaAssessmentDoctor.Droid.AndroidService.VersionInfo))]
 namespace GravidaAssessmentDoctor.Droid.AndroidService
 {
     public class VersionInfo : GravidaAssessmentDoctor.Service.InVersionInfo

@@ -4,6 +4,7 @@ using System.Threading;
 using Android.Net;
 using Android.Net.Wifi;
 
+[assembly: Xamarin.Forms.Dependency(typeof(GravidaAssessmentDoctor.Droid.AndroidService.WifiSet))]
 namespace GravidaAssessmentDoctor.Droid.AndroidService
 {
     public class WifiSet : GravidaAssessmentDoctor.Service.InWifiSet

@@ -9,6 +9,7 @@ using Com.Lansaren.Qianming;
 using Android.Graphics;
 using Android.OS;
 using GravidaAssessmentDoctor.Droid.UtilTool;
+using GravidaAssessmentDoctor.Droid.Renderers;
 
 [assembly: ExportRenderer(typeof(MedQianMingView), typeof(MedQianMingViewRenderer))]
 namespace GravidaAssessmentDoctor.Droid.Renderers

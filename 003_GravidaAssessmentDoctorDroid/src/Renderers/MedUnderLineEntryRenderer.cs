@@ -4,6 +4,7 @@ using Xamarin.Forms.Platform.Android;
 using GravidaAssessmentDoctor;
 using GravidaAssessmentDoctor.Droid;
 using GravidaAssessmentDoctor.Controls;
+using GravidaAssessmentDoctor.Droid.Renderers;
 
 [assembly: ExportRenderer(typeof(MedUnderLineEntry), typeof(MedUnderLineEntryRenderer))]
 namespace GravidaAssessmentDoctor.Droid.Renderers

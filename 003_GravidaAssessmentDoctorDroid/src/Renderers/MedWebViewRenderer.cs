@@ -16,6 +16,7 @@ using Java.Interop;
 using ZXing.Mobile;
 using WebView = Android.Webkit.WebView;
 using View = Android.Views.View;
+using GravidaAssessmentDoctor.Droid.Renderers;
 
 [assembly: ExportRenderer(typeof(MedWebView), typeof(MedWebViewRenderer))]
 namespace GravidaAssessmentDoctor.Droid.Renderers
