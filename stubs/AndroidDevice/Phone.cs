@@ -24,8 +24,10 @@ namespace AndroidDevice
     {
         static bool started;
 
-        /// <summary>The app's private storage on the phone (its home: Environment.SpecialFolder.Personal is in it).</summary>
-        public static string DataFolder { get; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-phone", "data");
+        /// <summary>The app's private storage on the phone (its home: Environment.SpecialFolder.Personal is in it);
+        /// PHONE_DATA names another folder, as another phone.</summary>
+        public static string DataFolder { get; } = System.Environment.GetEnvironmentVariable("PHONE_DATA")
+            ?? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-phone", "data");
 
         /// <summary>Turns the phone on and launches the app's MainLauncher activity (once per process).
         /// fresh: the app starts as just installed (its private storage emptied).</summary>

@@ -51,7 +51,7 @@ namespace MedServer
             SeedAccounts = LoadSeed(seedPath);
             Store = new Store(SeedAccounts);
             soap = new SoapService(Store, o.SoapPort);
-            web = new WebService(Store, o.WebPort, o.Version);
+            web = new WebService(Store, o.WebPort, o);
             xmpp = new XmppService(Store, o.XmppPort);
         }
 

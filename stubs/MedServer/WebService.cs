@@ -15,14 +15,17 @@ namespace MedServer
     {
         readonly Store store;
         readonly int port;
-        readonly string version;
+        readonly ServerOptions options;
 
-        public WebService(Store store, int port, string version) : base(port)
+        public WebService(Store store, int port, ServerOptions options) : base(port)
         {
             this.store = store;
             this.port = port;
-            this.version = version;
+            this.options = options;
         }
+
+        // The version offered is read at each request: a test may change the options while the server runs.
+        string version => options.Version;
 
         protected override void Handle(HttpListenerContext ctx)
         {

@@ -53,6 +53,8 @@ namespace Xamarin.Forms.Platform.Android
         static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> renderers = new ConditionalWeakTable<VisualElement, IVisualElementRenderer>();
         static Dictionary<Type, Type> exports;
         static bool subscribed;
+        // MessagingCenter keeps its subscribers weakly: the owner lives as long as the platform.
+        static readonly object owner = new object();
 
         public static Application Application { get; private set; }
         public static FormsApplicationActivity Activity { get; private set; }
@@ -150,7 +152,6 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (subscribed) return;
             subscribed = true;
-            var owner = new object();
             MessagingCenter.Subscribe<Page, AlertArguments>(owner, "Xamarin.SendAlert", (sender, args) => DeviceHost.Post(() =>
             {
                 var b = new AlertDialog.Builder(Forms.Context).SetTitle(args.Title).SetMessage(args.Message).SetCancelable(false);
