@@ -57,6 +57,7 @@ namespace GravidaAssessmentDoctor
             try
             {
                 App.SendChangePotoEvent(File.ReadAllBytes(ImagePath));
+                ViewModel.UserAppVM.Instance.MyPhoto = ImageSource.FromFile(ImagePath);
                 await Navigation.PopModalAsync();
             }
             catch (Exception ex)

@@ -207,7 +207,7 @@ namespace GravidaAssessmentDoctor.Droid
                     System.Net.Sockets.Socket socket1 = ((agsXMPP.Net.ClientSocket)agsXMPP.LansaRen.WorkSpace.Instance.Con.ClientSocket)._socket;
                     if (socket1 != null && socket1.Connected == false && !IsReconnect)
                     {
-                        if (!await App.IsConnectInternt())
+                        if (!await App.IsConnectInternt().ConfigureAwait(false))
                         {
                             return;
                         }
@@ -493,7 +493,7 @@ namespace GravidaAssessmentDoctor.Droid
                 {
                     Android.OS.Process.KillProcess(Android.OS.Process.MyPid());
                 });
-                dialog.SetNegativeButton("重新登录", (d, _e) =>
+                dialog.SetNegativeButton("重新登录", (d, _e) => Task.Run(() =>
                 {
                     //登录
                     IsReconnect = true;
@@ -503,7 +503,7 @@ namespace GravidaAssessmentDoctor.Droid
                     allDone.Reset();
                     agsXMPP.LansaRen.WorkSpace.Instance.Login(App.IsLan, PathHelper.XmppServerIP(), PathHelper.XmppServerPort(), agsXMPP.LansaRen.WorkSpace.Instance.LoginUser, PassHelp.CreatePass(AuthorizeCode, mPassword, agsXMPP.LansaRen.WorkSpace.Instance.LoginUser), PathHelper.OPenFireName(), AppResource.MobileResource, AppResource.MobileClientVer, 10);
 
-                });
+                }));
                 dialog.Show();
             });
         }

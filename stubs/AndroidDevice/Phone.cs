@@ -88,22 +88,27 @@ namespace AndroidDevice
             return false;
         }
 
-        /// <summary>Runs on the main thread; if it is busy (blocked) for long, runs here instead.</summary>
-        static T OnMain<T>(Func<T> func)
+        /// <summary>Runs on the main thread. Input waits for it as on a phone (a blocked main thread answers "not
+        /// responding"); only reading the screen goes on here when the main thread is blocked.</summary>
+        static T OnMain<T>(Func<T> func, bool input = true)
         {
             if (DeviceHost.IsMainThread) return func();
             T result = default;
             Exception error = null;
             var done = new ManualResetEventSlim();
             DeviceHost.Post(() => { try { result = func(); } catch (Exception e) { error = e; } finally { done.Set(); } });
-            if (!done.Wait(3000)) return func();
+            if (!done.Wait(input ? 20000 : 3000))
+            {
+                if (input) throw new TimeoutException("the app is not responding (its main thread is blocked)");
+                return func();
+            }
             if (error != null) throw error;
             return result;
         }
 
         // ---------------------------------------------------------------- the screen as text
 
-        public static string Screen() => OnMain(Render);
+        public static string Screen() => OnMain(Render, false);
 
         static string Render()
         {
@@ -167,7 +172,7 @@ namespace AndroidDevice
                 case Android.Widget.Button b: sb.AppendLine(indent + "[" + b.Text + "]"); return;
                 case TextView t: if (!string.IsNullOrEmpty(t.Text)) sb.AppendLine(indent + t.Text); return;
                 case ImageView i: if (i.ImageName != null || i.HasClickHandler) sb.AppendLine(indent + "(" + (i.ImageName ?? "image") + ")"); return;
-                case Android.Webkit.WebView w: sb.AppendLine(indent + "Web: " + w.Url + (w.StatusCode != 0 ? " [" + w.StatusCode + "]" : "")); return;
+                case Android.Webkit.WebView w: RenderWeb(sb, w, indent); return;
                 case ViewGroup g:
                     for (int n = 0; n < g.ChildCount; n++) RenderView(sb, g.GetChildAt(n), indent);
                     return;
@@ -198,12 +203,21 @@ namespace AndroidDevice
                     case FView v:
                         var native = FormsPlatform.RendererOf(v)?.View;
                         var web = native?.Descendants().OfType<Android.Webkit.WebView>().FirstOrDefault();
-                        if (web != null) sb.AppendLine("  Web: " + web.Url + (web.StatusCode != 0 ? " [" + web.StatusCode + "]" : ""));
+                        if (web != null) RenderWeb(sb, web, "  ");
                         else if (native != null && native.Descendants().Any((x) => x.GetType().Assembly != typeof(AView).Assembly && !(x is IVisualElementRenderer)))
                             sb.AppendLine("  (" + v.GetType().Name + ")");
                         break;
                 }
             }
+        }
+
+        /// <summary>A web view: its page and status, and the last script the app ran in it (shortened).</summary>
+        static void RenderWeb(StringBuilder sb, Android.Webkit.WebView w, string indent)
+        {
+            sb.AppendLine(indent + "Web: " + w.Url + (w.StatusCode != 0 ? " [" + w.StatusCode + "]" : ""));
+            string script;
+            lock (w.Scripts) script = w.Scripts.LastOrDefault();
+            if (script != null) sb.AppendLine(indent + "JS: " + (script.Length > 80 ? script.Substring(0, 80) + "..." : script));
         }
 
         static string EntryText(string text, string placeholder, bool password)
@@ -225,7 +239,7 @@ namespace AndroidDevice
 
         // ---------------------------------------------------------------- commands
 
-        /// <summary>Runs one command (tap TEXT, type N TEXT, back, home, open, web JSON, pick PATH, scan PATH,
+        /// <summary>Runs one command (tap TEXT, type N TEXT (type N: empty), back, home, open, web JSON, pick PATH, scan PATH,
         /// draw 0,1,2, net on|off) and waits until the phone is idle. Returns an error text, or null.</summary>
         public static string Do(string command)
         {
@@ -235,37 +249,42 @@ namespace AndroidDevice
             var verb = space < 0 ? command : command.Substring(0, space);
             var rest = space < 0 ? "" : command.Substring(space + 1).Trim();
             string error;
-            switch (verb)
+            try
             {
-                case "tap": error = OnMain(() => Tap(rest)); break;
-                case "type":
-                    var sp = rest.IndexOf(' ');
-                    if (sp < 0 || !int.TryParse(rest.Substring(0, sp), out var n)) { error = "usage: type N TEXT"; break; }
-                    var value = rest.Substring(sp + 1);
-                    error = OnMain(() => Type(n, value));
-                    break;
-                case "back": error = OnMain(Back); break;
-                case "home": error = OnMain(() => Away(true)); break;
-                case "open": error = OnMain(() => Away(false)); break;
-                case "web": error = OnMain(() => Web(rest)); break;
-                case "pick":
-                    if (!MediaPicker.IsPicking) { error = "no photo picker is open"; break; }
-                    MediaPicker.Pick(rest);
-                    error = null;
-                    break;
-                case "scan": error = ZXing.Mobile.MobileBarcodeScanner.ScanImage(rest) ? null : "no QR scan took the image"; break;
-                case "draw": error = OnMain(() => Draw(rest)); break;
-                case "net":
-                    var on = rest == "on";
-                    DeviceHost.Post(() =>
-                    {
-                        Android.Net.ConnectivityManager.Connected = on;
-                        Plugin.Connectivity.CrossConnectivity.SetConnected(on);
-                    });
-                    error = null;
-                    break;
-                default: error = "unknown command: " + command; break;
+                switch (verb)
+                {
+                    case "tap": error = OnMain(() => Tap(rest)); break;
+                    case "type":
+                        var sp = rest.IndexOf(' ');
+                        if (sp < 0) sp = rest.Length; // "type N" empties the field
+                        if (!int.TryParse(rest.Substring(0, sp), out var n)) { error = "usage: type N TEXT"; break; }
+                        var value = sp < rest.Length ? rest.Substring(sp + 1) : "";
+                        error = OnMain(() => Type(n, value));
+                        break;
+                    case "back": error = OnMain(Back); break;
+                    case "home": error = OnMain(() => Away(true)); break;
+                    case "open": error = OnMain(() => Away(false)); break;
+                    case "web": error = OnMain(() => Web(rest)); break;
+                    case "pick":
+                        if (!MediaPicker.IsPicking) { error = "no photo picker is open"; break; }
+                        MediaPicker.Pick(rest);
+                        error = null;
+                        break;
+                    case "scan": error = ZXing.Mobile.MobileBarcodeScanner.ScanImage(rest) ? null : "no QR scan took the image"; break;
+                    case "draw": error = OnMain(() => Draw(rest)); break;
+                    case "net":
+                        var on = rest == "on";
+                        DeviceHost.Post(() =>
+                        {
+                            Android.Net.ConnectivityManager.Connected = on;
+                            Plugin.Connectivity.CrossConnectivity.SetConnected(on);
+                        });
+                        error = null;
+                        break;
+                    default: error = "unknown command: " + command; break;
+                }
             }
+            catch (TimeoutException e) { error = e.Message; }
             WaitIdle();
             return error;
         }

@@ -8,7 +8,7 @@ namespace MedServer
     {
         public static int Main(string[] args)
         {
-            var o = new ServerOptions();
+            var o = new ServerOptions { DataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "medserver", "store.json") };
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 switch (args[i])
@@ -18,8 +18,9 @@ namespace MedServer
                     case "--xmpp-port": o.XmppPort = int.Parse(args[i + 1]); break;
                     case "--version": o.Version = args[i + 1]; break;
                     case "--seed": o.SeedPath = args[i + 1]; break;
+                    case "--data": o.DataPath = args[i + 1]; break;
                     default:
-                        Console.Error.WriteLine("usage: MedServer [--soap-port 8018] [--web-port 8020] [--xmpp-port 5222] [--version 1] [--seed seed.json]");
+                        Console.Error.WriteLine("usage: MedServer [--soap-port 8018] [--web-port 8020] [--xmpp-port 5222] [--version 1] [--seed seed.json] [--data store.json]");
                         return 2;
                 }
             }
@@ -33,6 +34,7 @@ namespace MedServer
                 Console.WriteLine("Press Ctrl-C or close stdin to stop.");
                 var done = new ManualResetEventSlim();
                 Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };
+                using var term = System.Runtime.InteropServices.PosixSignalRegistration.Create(System.Runtime.InteropServices.PosixSignal.SIGTERM, (c) => { c.Cancel = true; done.Set(); });
                 new Thread(() => { while (Console.In.ReadLine() != null) { } done.Set(); }) { IsBackground = true }.Start();
                 done.Wait();
             }

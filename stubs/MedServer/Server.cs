@@ -15,6 +15,8 @@ namespace MedServer
         public int XmppPort { get; set; } = 5222;
         public string Version { get; set; } = "1";
         public string SeedPath { get; set; }
+        /// <summary>Where the accounts and RSA keys are kept between runs (read at start, written at stop); null: memory only.</summary>
+        public string DataPath { get; set; }
     }
 
     public sealed class LogEntry
@@ -50,6 +52,7 @@ namespace MedServer
             string seedPath = o.SeedPath ?? Path.Combine(AppContext.BaseDirectory, "seed.json");
             SeedAccounts = LoadSeed(seedPath);
             Store = new Store(SeedAccounts);
+            if (o.DataPath != null && File.Exists(o.DataPath)) Store.Load(o.DataPath);
             soap = new SoapService(Store, o.SoapPort);
             web = new WebService(Store, o.WebPort, o);
             xmpp = new XmppService(Store, o.XmppPort);
@@ -105,6 +108,7 @@ namespace MedServer
             soap.Dispose();
             web.Dispose();
             xmpp.Dispose();
+            if (Options.DataPath != null) Store.Save(Options.DataPath);
         }
     }
 
@@ -141,6 +145,30 @@ namespace MedServer
                     VCard = XmppService.NickNameVCard(s.NickName),
                 };
             }
+        }
+
+        sealed class Saved
+        {
+            public List<Account> Accounts { get; set; }
+            public Dictionary<string, string> RsaKeys { get; set; }
+        }
+
+        static readonly JsonSerializerOptions SavedJson = new JsonSerializerOptions { IncludeFields = true };
+
+        public void Load(string path)
+        {
+            var saved = JsonSerializer.Deserialize<Saved>(File.ReadAllText(path), SavedJson);
+            lock (this)
+            {
+                foreach (var a in saved.Accounts) Accounts[a.User] = a;
+                foreach (var k in saved.RsaKeys) RsaKeys[k.Key] = k.Value;
+            }
+        }
+
+        public void Save(string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+            lock (this) File.WriteAllText(path, JsonSerializer.Serialize(new Saved { Accounts = Accounts.Values.ToList(), RsaKeys = RsaKeys }, SavedJson));
         }
 
         /// <summary>"Doctor1@medserver/Mobile" → "doctor1".</summary>

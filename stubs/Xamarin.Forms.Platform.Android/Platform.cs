@@ -79,6 +79,13 @@ namespace Xamarin.Forms.Platform.Android
         internal static void Load(FormsApplicationActivity activity, Application application)
         {
             Activity = activity;
+            // as the Android platform does: a modal page pushed or popped disappears/appears over the page below
+            if (Application != application)
+            {
+                application.ModalPushing += (s, e) => CurrentPage?.SendDisappearing();
+                application.ModalPushed += (s, e) => e.Modal.SendAppearing();
+                application.ModalPopped += (s, e) => { e.Modal.SendDisappearing(); CurrentPage?.SendAppearing(); };
+            }
             Application = application;
             DeviceHost.Changed -= Sync;
             DeviceHost.Changed += Sync;

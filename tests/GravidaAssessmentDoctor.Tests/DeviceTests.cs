@@ -1,10 +1,20 @@
+using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using Android.App;
 using AndroidDevice;
+using GravidaAssessmentDoctor.Controls;
+using GravidaAssessmentDoctor.IMService;
+using GravidaAssessmentDoctor.ViewModel;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace GravidaAssessmentDoctor.Tests
 {
-    /// <summary>The app on the phone stand-in: log in, create the gesture, come back from the background to the
-    /// gesture unlock, and use its forgotten-gesture path.</summary>
+    /// <summary>Registration (job 6) on the in-process phone: no page binds UserRegisterVM, so the test drives it
+    /// while MainActivity runs as the device launched it.</summary>
     [Collection("Server")]
     public class DeviceTests
     {
@@ -12,35 +22,61 @@ namespace GravidaAssessmentDoctor.Tests
         {
         }
 
-        [Fact]
-        public void ForgottenGestureAsksForTheLoginPassword()
+        /// <summary>On a phone the app's own assembly (its [assembly: Dependency] lines) is loaded before Forms'
+        /// DependencyService first looks at the loaded assemblies; so it is here, whichever test runs first.</summary>
+        [ModuleInitializer]
+        internal static void LoadTheApp() => RuntimeHelpers.RunClassConstructor(typeof(GravidaAssessmentDoctor.Droid.MainActivity).TypeHandle);
+
+        static void Register(string user, string password, string nickName)
         {
+            UserRegisterVM vm = UserRegisterVM.Instance;
+            DeviceHost.Run(() =>
+            {
+                vm.UserJid = user;
+                vm.Password = password;
+                vm.NickName = nickName;
+                vm.RegisterCommand.Execute(null);
+            });
+        }
+
+        /// <summary>The nickname MedServer gives for a JID through the app's proxy (GetVcardByJid).</summary>
+        internal static async Task<string> ServerNickName(string jid)
+        {
+            var client = new MStorageContractClient(MStorageContractClient.EndpointConfiguration.IMService_HTTP);
+            client.Endpoint.Address = new EndpointAddress(AppResource.IMServicePath);
+            var done = new TaskCompletionSource<GetVcardByJidCompletedEventArgs>();
+            client.GetVcardByJidCompleted += (s, e) => done.TrySetResult(e);
+            client.GetVcardByJidAsync(jid);
+            return (await done.Task).Result?.NickName;
+        }
+
+        [Fact]
+        public async Task RegisterLogsTheNewUserInWithItsNickName()
+        {
+            string user = "reg" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Environment.SetEnvironmentVariable("PHONE_DATA", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "phone-" + user));
             Phone.Start(fresh: true);
             Assert.True(Phone.WaitFor("[忘记密码]", 30000), Phone.Screen());
-            Phone.Do("type 1 doctor1");
-            Phone.Do("type 2 123456");
-            Assert.Null(Phone.Do("tap 登录"));
+            // the Login page's entries are drawn by MedUnderLineEntryRenderer: an underline in their BorderColor
+            MedUnderLineEntry entry = DeviceHost.Run(() => FormsPlatform.Visible(FormsPlatform.CurrentPage).OfType<MedUnderLineEntry>().First());
+            Android.Graphics.Drawables.Drawable underline = ((EntryRenderer)FormsPlatform.RendererOf(entry)).Control.Background;
+            Assert.Equal("formdown", underline.Name);
+            Assert.Equal(entry.BorderColor.ToAndroid(), underline.ColorFilter);
+
+            Register(user, "pw1234", "");
+            Assert.True(Phone.WaitFor("Toast: 用户名、密码和昵称不能为空！"), Phone.Screen());
+
+            Register(user, "pw1234", "赵医生");
             Assert.True(Phone.WaitFor("== CreateGesturePasswordActivity ==", 20000), Phone.Screen());
             Phone.Do("draw 0,1,2,5");
             Phone.Do("draw 0,1,2,5");
-            Assert.True(Phone.WaitFor("Toast: 创建成功"), Phone.Screen());
-
-            Phone.Do("home");
-            Phone.Do("open");
-            Assert.True(Phone.WaitFor("== LoginGesturePasswordActivity =="), Phone.Screen());
-
-            Assert.Null(Phone.Do("tap 忘记手势密码？"));
-            Assert.Contains("[Dialog]", Phone.Screen());
-            Phone.Do("type 1 000000");
-            Phone.Do("tap 确定");
-            Assert.True(Phone.WaitFor("Toast: 密码错误！"), Phone.Screen());
-            Assert.Contains("== LoginGesturePasswordActivity ==", Phone.Screen());
-
-            Phone.Do("tap 忘记手势密码？");
-            Phone.Do("type 1 123456");
-            Phone.Do("tap 确定");
             Assert.True(Phone.WaitFor("[我的]"), Phone.Screen());
-            Assert.DoesNotContain("LoginGesturePasswordActivity", Phone.Screen());
+            Assert.Null(Phone.Do("tap 我的"));
+            Assert.True(Phone.WaitFor("赵医生"), Phone.Screen());
+            Assert.Equal("赵医生", await ServerNickName(user + "@medserver"));
+
+            Register("doctor1", "123456", "李医生");
+            Assert.True(Phone.WaitFor("Toast: 注册失败,该账号已被注册！"), Phone.Screen());
         }
     }
 }

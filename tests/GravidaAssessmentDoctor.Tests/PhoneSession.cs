@@ -30,6 +30,7 @@ namespace GravidaAssessmentDoctor.Tests
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
                 UseShellExecute = false,
                 StandardOutputEncoding = Encoding.UTF8,
             };
@@ -37,10 +38,12 @@ namespace GravidaAssessmentDoctor.Tests
             process = Process.Start(start);
             process.StandardInput.AutoFlush = true;
             process.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
+            process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
             process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
         }
 
-        /// <summary>Everything printed since the last command.</summary>
+        /// <summary>Everything printed since the last command (the app's uncaught errors too, as E/AndroidRuntime lines).</summary>
         public string Shown { get { lock (output) return output.ToString(mark, output.Length - mark); } }
 
         /// <summary>Sends a command (tap, type, back, draw, web, pick, net, home, open); later waits look only at what follows it.</summary>

@@ -15,7 +15,8 @@ namespace GravidaAssessmentDoctor.Tests
     [Collection("Server")]
     public class XmppTests
     {
-        private static readonly WorkSpace ws = WorkSpace.Instance;
+        // its own WorkSpace: an in-process MainActivity handles the events of WorkSpace.Instance
+        private static readonly WorkSpace ws = new WorkSpace();
         private static readonly BlockingCollection<Tuple<string, object>> raised = new BlockingCollection<Tuple<string, object>>();
 
         static XmppTests()

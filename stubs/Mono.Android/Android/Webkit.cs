@@ -1,6 +1,6 @@
 // Stand-in for the Android platform (Mono.Android): Android.Webkit. A WebView with no engine: LoadUrl fetches
 // http(s) pages with HttpClient off the main thread and reports OnPageFinished / OnReceivedError on the main
-// thread; "javascript:" URLs are recorded; JavaScript-interface objects are kept for the phone to call.
+// thread; "javascript:" URLs are recorded (location.reload / location.href navigate); JavaScript-interface objects are kept for the phone to call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -69,7 +69,11 @@ namespace Android.Webkit
             if (url.StartsWith("javascript:"))
             {
                 lock (Scripts) Scripts.Add(url);
-                DeviceHost.Post(() => { });
+                // no script engine: the location scripts the app sends navigate, as they do in the host's
+                var js = url.Substring("javascript:".Length).Trim();
+                if (js == "window.location.reload()" && Url != null) Load(Url);
+                else if (js.StartsWith("window.location.href='") && js.EndsWith("'")) LoadUrl(js.Substring(22, js.Length - 23));
+                else DeviceHost.Post(() => { });
                 return;
             }
             history.Add(url);

@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Starts the back end stand-in (MedServer) and the phone stand-in with the app; the phone reads commands from stdin.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build GravidaAssessmentDoctor.sln -v q -nologo
+sleep infinity | dotnet stubs/MedServer/bin/Debug/net10.0/MedServer.dll "$@" &
+trap 'kill $(jobs -p) 2>/dev/null; pkill -f stubs/MedServer/bin/Debug/net10.0/MedServer.dll || true' EXIT
+sleep 1
+dotnet stubs/AndroidDevice/bin/Debug/net10.0/AndroidDevice.dll
