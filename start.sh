@@ -4,6 +4,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build GravidaAssessmentDoctor.sln -v q -nologo
 sleep infinity | dotnet stubs/MedServer/bin/Debug/net10.0/MedServer.dll "$@" &
-trap 'kill $(jobs -p) 2>/dev/null; pkill -f stubs/MedServer/bin/Debug/net10.0/MedServer.dll || true' EXIT
+# the sleep holds MedServer's stdin open: ending it stops MedServer, which then writes its store
+trap 'pkill -P $$ -x sleep || true; wait' EXIT
 sleep 1
 dotnet stubs/AndroidDevice/bin/Debug/net10.0/AndroidDevice.dll

@@ -14,11 +14,6 @@ namespace SQLite.Net
             connection = new SQLite.SQLiteConnection(databasePath);
         }
 
-        public int CreateTable<T>()
-        {
-            return (int)connection.CreateTable<T>();
-        }
-
         public List<T> Query<T>(string query, params object[] args) where T : new()
         {
             return connection.Query<T>(query, args);

@@ -13,8 +13,6 @@ namespace GravidaAssessmentDoctor.DataBase
         public DBHelper(SQLiteConnection connection)
         {
             this.connection = connection;
-            // The bundled database may come without the table.
-            connection.CreateTable<GesturePassword>();
         }
 
         public List<T> SelectTableData<T>(string sql) where T : new()
