@@ -30,7 +30,7 @@ namespace MedServer
                 Console.WriteLine("MedServer on 127.0.0.1: SOAP " + o.SoapPort + " (/IMService/Storage/...), web " + o.WebPort
                     + ", XMPP " + o.XmppPort + " (domain " + Server.Domain + "), update version " + o.Version);
                 foreach (var a in server.SeedAccounts)
-                    Console.WriteLine("account " + a.User + " / " + a.Password + " / " + a.NickName + " / " + a.Phone);
+                    Console.WriteLine("account " + a.User + " / " + a.NickName + " / " + a.Phone);
                 Console.WriteLine("Press Ctrl-C or close stdin to stop.");
                 var done = new ManualResetEventSlim();
                 Console.CancelKeyPress += (s, e) => { e.Cancel = true; done.Set(); };

@@ -23,6 +23,8 @@ namespace agsXMPP
         private static int lastId;
         private readonly Dictionary<string, Action<Element>> pending = new Dictionary<string, Action<Element>>();
         private StreamParser parser;
+        // set by Close(): what fails while the app closes the connection is no error
+        private volatile bool closeAsked;
 
         public XmppClientConnection()
         {
@@ -63,6 +65,7 @@ namespace agsXMPP
 
         public void Open()
         {
+            closeAsked = false;
             Thread t = new Thread(Run);
             t.IsBackground = true;
             t.Name = "XMPP " + Username;
@@ -70,6 +73,12 @@ namespace agsXMPP
         }
 
         public void Close()
+        {
+            closeAsked = true;
+            CloseSocket();
+        }
+
+        private void CloseSocket()
         {
             ClientSocket cs = ClientSocket as ClientSocket;
             if (cs._socket != null && cs._socket.Connected)
@@ -142,11 +151,14 @@ namespace agsXMPP
             }
             catch (Exception ex)
             {
-                OnError?.Invoke(this, ex.ToString());
+                if (!closeAsked)
+                {
+                    OnError?.Invoke(this, ex.ToString());
+                }
             }
             finally
             {
-                Close();
+                CloseSocket();
                 if (connected)
                 {
                     OnClose?.Invoke(this);
@@ -326,7 +338,10 @@ namespace agsXMPP
             }
             catch (Exception ex) when (ex is System.Net.Sockets.SocketException || ex is ObjectDisposedException)
             {
-                OnError?.Invoke(this, "send: " + ex.Message);
+                if (!closeAsked)
+                {
+                    OnError?.Invoke(this, "send: " + ex.Message);
+                }
             }
         }
     }

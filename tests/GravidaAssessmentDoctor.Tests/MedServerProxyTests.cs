@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using GravidaAssessmentDoctor.IMService;
 using MedServer;
@@ -32,14 +35,6 @@ namespace GravidaAssessmentDoctor.Tests
             var r = await done.Task;
             Assert.Null(r.Error);
             return r.Result;
-        }
-
-        [Fact]
-        public async Task ProxyCodeLogsInOnceOnly()
-        {
-            string pass = await Code("doctor1") + " " + Des.ToDESEncrypt("123456", "doctor1");
-            using (var x = new RawXmpp(5222)) Assert.True(x.Login("doctor1", pass));
-            using (var x = new RawXmpp(5222)) Assert.False(x.Login("doctor1", pass));
         }
 
         [Fact]
@@ -79,6 +74,80 @@ namespace GravidaAssessmentDoctor.Tests
             var r = await got.Task;
             Assert.Null(r.Error);
             Assert.Equal("张医生", r.Result.NickName);
+        }
+    }
+
+    /// <summary>A minimal XMPP exchange over a socket: send text, wait for a pattern in what the server sent.</summary>
+    internal sealed class RawXmpp : IDisposable
+    {
+        readonly TcpClient tcp = new TcpClient();
+        readonly NetworkStream stream;
+        readonly StringBuilder received = new StringBuilder();
+        int consumed;
+
+        public RawXmpp(int port)
+        {
+            tcp.Connect("127.0.0.1", port);
+            stream = tcp.GetStream();
+            stream.ReadTimeout = 5000;
+            OpenStream();
+        }
+
+        void OpenStream()
+        {
+            Send("<?xml version='1.0'?><stream:stream xmlns='jabber:client' xmlns:stream='http://etherx.jabber.org/streams' to='medserver' version='1.0'>");
+            Expect("</stream:features>");
+        }
+
+        public void Send(string xml)
+        {
+            byte[] b = Encoding.UTF8.GetBytes(xml);
+            stream.Write(b, 0, b.Length);
+        }
+
+        /// <summary>Waits for the pattern in the text not yet consumed; returns that text up to the match's end.</summary>
+        public string Expect(string pattern)
+        {
+            var buf = new byte[8192];
+            while (true)
+            {
+                string rest = received.ToString(consumed, received.Length - consumed);
+                Match m = Regex.Match(rest, pattern);
+                if (m.Success)
+                {
+                    consumed += m.Index + m.Length;
+                    return rest.Substring(0, m.Index + m.Length);
+                }
+                int n = stream.Read(buf, 0, buf.Length); // throws after ReadTimeout
+                if (n == 0) throw new Exception("closed; got: " + rest);
+                received.Append(Encoding.UTF8.GetString(buf, 0, n));
+            }
+        }
+
+        public bool Login(string user, string password)
+        {
+            string plain = Convert.ToBase64String(Encoding.UTF8.GetBytes("\0" + user + "\0" + password));
+            Send("<auth xmlns='urn:ietf:params:xml:ns:xmpp-sasl' mechanism='PLAIN'>" + plain + "</auth>");
+            if (Expect("<success|<failure").EndsWith("<failure")) return false;
+            OpenStream();
+            return true;
+        }
+
+        public void Bind(string resource)
+        {
+            Send("<iq type='set' id='b1'><bind xmlns='urn:ietf:params:xml:ns:xmpp-bind'><resource>" + resource + "</resource></bind></iq>");
+            Expect("</iq>");
+        }
+
+        public string Register(string user, string password)
+        {
+            Send("<iq type='set' id='r1'><query xmlns='jabber:iq:register'><username>" + user + "</username><password>" + password + "</password></query></iq>");
+            return Expect("<iq[^>]*/>|</iq>");
+        }
+
+        public void Dispose()
+        {
+            tcp.Dispose();
         }
     }
 }

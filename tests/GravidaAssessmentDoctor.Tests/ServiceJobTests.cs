@@ -55,6 +55,8 @@ namespace GravidaAssessmentDoctor.Tests
             string before = wifi.GetCurrentWifiInfo();
             Assert.True(wifi.SetConnectWifi("Ward3", "pw123456"));
             Assert.Equal("Ward3", wifi.GetCurrentWifiInfo());
+            Assert.True(wifi.DisConnectWiFi("Ward3"));
+            Assert.Equal("", wifi.GetCurrentWifiInfo());
             Assert.True(wifi.SetConnectWifi(before, ""));
             Assert.Equal(before, wifi.GetCurrentWifiInfo());
         }

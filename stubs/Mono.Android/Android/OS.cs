@@ -203,7 +203,17 @@ namespace Android.Net.Wifi
             }
         }
 
-        public bool RemoveNetwork(int netId) { lock (configured) return configured.RemoveAll((x) => x.NetworkId == netId) > 0; }
+        /// <summary>Removing the network in use also ends that connection.</summary>
+        public bool RemoveNetwork(int netId)
+        {
+            lock (configured)
+            {
+                var c = configured.Find((x) => x.NetworkId == netId);
+                if (c == null) return false;
+                if (c.Ssid == CurrentSsid) CurrentSsid = "";
+                return configured.Remove(c);
+            }
+        }
     }
 
     [Register("android/net/wifi/WifiInfo", DoNotGenerateAcw = true)]
