@@ -133,6 +133,7 @@ namespace GravidaAssessmentDoctor.Tests
             ws.Con.ChangePassword(PassHelp.CreatePass(Code(user), "new456", user));
             Assert.Equal("ChangePasswordSuccess", Next().Item1);
             Assert.Equal("LoginSuccess", Login(user, "new456"));
+            Assert.Equal("MyVcardOk", Next().Item1);
             Assert.Equal("AuthError", Login(user, "old123"));
         }
 
