@@ -181,7 +181,7 @@ namespace GravidaAssessmentDoctor
         /// Relative URLs resolve against the workspace path, so "/report" counts. Only http or
         /// https on the workspace host returns true.
         /// </summary>
-        private static bool IsWorkspaceUrl(string url)
+        internal static bool IsWorkspaceUrl(string url)
         {
             Uri workspace;
             Uri target;

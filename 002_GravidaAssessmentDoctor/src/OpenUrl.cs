@@ -156,7 +156,7 @@ namespace GravidaAssessmentDoctor
             {
                 case "OpenUrl":
                     string URL = JOScrpit["Parameters"]["url"].ToString();
-                    if (URL.IndexOf("userJID=") < 0)
+                    if (URL.IndexOf("userJID=") < 0 && MyWork.IsWorkspaceUrl(URL))
                     {
                         string code = await MedService.MyService.Instance.CreateAuthorizeCode(UserAppVM.Instance.MyJid);
                         if (code != null)

@@ -53,6 +53,10 @@ namespace GravidaAssessmentDoctor.Tests
                     "Web: " + Work + "Patients?userJID=" + Doctor1Jid + "&key=");
                 Assert.True(phone.WaitFor("[200]"), phone.Shown);
                 Assert.Contains("== 孕妇列表 ==", phone.Shown);
+                // the opened page adds no JID or key to a page on another host
+                phone.Expect(Web("OpenUrl", "\"url\":\"http://localhost:8020/MyWork/Index\",\"title\":\"工作台\""),
+                    "Web: http://localhost:8020/MyWork/Index");
+                Assert.DoesNotContain("localhost:8020/MyWork/Index?", phone.Shown);
             }
         }
 
