@@ -94,9 +94,12 @@ namespace GravidaAssessmentDoctor.Droid.AndroidService
                     config.AllowedPairwiseCiphers.Set((int)PairwiseCipherType.Tkip);
                     config.AllowedProtocols.Set((int)ProtocolType.Rsn);
                     config.Priority = 100000;
-                    // AddNetwork returns -1 on failure, and that value is still passed on to the
-                    // connect attempt.
+                    // AddNetwork returns -1 on failure, in which case no connect is attempted.
                     netID = wifiManager.AddNetwork(config);
+                    if (netID == -1)
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
