@@ -181,6 +181,11 @@ namespace GravidaAssessmentDoctor.Droid
             {
                 fileInfo.Delete();
             }
+            if (e.Error != null || e.Cancelled || e.Result == null)
+            {
+                this.Finish();
+                return;
+            }
             //从服务器读，写入本地
             var bytes = e.Result;
             if (bytes != null)
