@@ -1,6 +1,6 @@
-// Stand-in for the phone: launches the MainLauncher activity of 003, prints the screen as text whenever it
-// changes, and reads the user's commands from stdin (see Phone.Do): tap TEXT, type N TEXT, back, home, open,
-// web JSON, pick PATH, scan PATH, draw 0,1,2,5, net on|off, quit.
+// Stand-in for the phone: launches the MainLauncher activity of GravidaAssessmentDoctor.Droid, prints the
+// screen as text whenever it changes, and reads the user's commands from stdin (see Phone.Do): tap TEXT,
+// type N TEXT, back, home, open, web JSON, pick PATH, scan PATH, draw 0,1,2,5, net on|off, quit.
 using System;
 using System.Threading;
 

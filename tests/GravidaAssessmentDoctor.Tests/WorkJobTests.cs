@@ -177,7 +177,7 @@ namespace GravidaAssessmentDoctor.Tests
         {
             string root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "GravidaAssessmentDoctor.sln"))) root = Path.GetDirectoryName(root);
-            var manifest = XDocument.Load(Path.Combine(root, "003_GravidaAssessmentDoctorDroid", "Properties", "AndroidManifest.xml"));
+            var manifest = XDocument.Load(Path.Combine(root, "GravidaAssessmentDoctor.Droid", "Properties", "AndroidManifest.xml"));
             string versionName = (string)manifest.Root.Attribute(XName.Get("versionName", "http://schemas.android.com/apk/res/android"));
             using (var phone = JobTests.LoggedIn())
             {

@@ -1,4 +1,4 @@
-// Stand-in for the Android platform (Mono.Android): the Java side of the two views bound by 001, which belongs
+// Stand-in for the Android platform (Mono.Android): the Java side of the two views bound by ComLansaren, which belongs
 // to the host: LockPatternView (keeps its listener; the phone's `draw` calls it with Cell objects) and
 // QianMingView (its save method answers a PNG of the view's size). Plain host behaviours in JavaHost's table.
 using System;

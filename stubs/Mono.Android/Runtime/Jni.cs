@@ -1,5 +1,5 @@
 // Stand-in for the Android platform (Mono.Android): Android.Runtime and Java.Interop, the JNI surface the
-// generated bindings of 001 call. Calls go to JavaHost (no Java VM); unknown calls answer default values.
+// generated bindings of ComLansaren call. Calls go to JavaHost (no Java VM); unknown calls answer default values.
 using System;
 using System.Collections.Generic;
 using System.Linq;
