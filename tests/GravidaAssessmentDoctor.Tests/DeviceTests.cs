@@ -13,7 +13,7 @@ using Xunit;
 
 namespace GravidaAssessmentDoctor.Tests
 {
-    /// <summary>Registration (job 6) on the in-process phone: no page binds UserRegisterVM, so the test drives it
+    /// <summary>Registration on the in-process phone: no page binds UserRegisterVM, so the test drives it
     /// while MainActivity runs as the device launched it.</summary>
     [Collection("Server")]
     public class DeviceTests

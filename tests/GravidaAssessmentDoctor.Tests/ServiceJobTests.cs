@@ -11,9 +11,9 @@ using ZXing;
 
 namespace GravidaAssessmentDoctor.Tests
 {
-    /// <summary>Android services (job 20) that no page calls: resolved through DependencyService as the program
+    /// <summary>Android services that no page calls: resolved through DependencyService as the program
     /// registers them, then doing their work on the device. The others (ImageCompress, VersionInfo, SQLite,
-    /// MediaPicker) and the renderers (jobs 21, 22) run in the jobs that use them.</summary>
+    /// MediaPicker) and the renderers run in the jobs that use them.</summary>
     [Collection("Server")]
     public class ServiceJobTests
     {

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace GravidaAssessmentDoctor.Tests
 {
-    /// <summary>Jobs 8-11 and 13-16 (main page, work tab, OpenUrl, signatures, gesture change, nickname, photo,
-    /// about) on the phone, from the program's start, against MedServer.</summary>
+    /// <summary>The main page and the jobs reached from it (work tab, OpenUrl, signatures, gesture change, nickname,
+    /// photo, about) on the phone, from the program's start, against MedServer.</summary>
     [Collection("Server")]
     public class WorkJobTests
     {
