@@ -23,7 +23,7 @@ namespace GravidaAssessmentDoctor.Droid
         private TextView messageTv;
         private Button forgetGestureBtn;
         private OnPatternListener mOnPatternListener;
-        private EditText inputServer;
+        private EditText passwordInput;
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -96,10 +96,10 @@ namespace GravidaAssessmentDoctor.Droid
 
         private void inputTitleDialog()
         {
-            inputServer = new EditText(this);
-            inputServer.Focusable = true;
+            passwordInput = new EditText(this);
+            passwordInput.Focusable = true;
             AlertDialog.Builder builder = new AlertDialog.Builder(this);
-            builder.SetTitle(Resource.String.input_validate_password).SetView(inputServer).SetNegativeButton("取消", new DialogInterfaceOnClickListener(this));
+            builder.SetTitle(Resource.String.input_validate_password).SetView(passwordInput).SetNegativeButton("取消", new DialogInterfaceOnClickListener(this));
             builder.SetPositiveButton("确定", new DialogInterfaceOnClickListener(this));
             builder.Show();
         }
@@ -124,7 +124,7 @@ namespace GravidaAssessmentDoctor.Droid
             {
                 if (which == -1)
                 {
-                    if (mLoginGesturePasswordActivity.inputServer.Text.Trim() == UserAppVM.Instance.Password)
+                    if (mLoginGesturePasswordActivity.passwordInput.Text.Trim() == UserAppVM.Instance.Password)
                     {
                         mLoginGesturePasswordActivity.Finish();
                     }

@@ -261,8 +261,8 @@ namespace GravidaAssessmentDoctor.Droid
         {
             string NewPassword = sender as string;
             string authorizeCode = await MedService.MyService.Instance.CreateRandomAuthorizeCode(agsXMPP.LansaRen.WorkSpace.Instance.LoginUser.ToLower());
-            string oldpassword = authorizeCode + " " + DesHelper.Des.ToDESEncrypt(NewPassword, agsXMPP.LansaRen.WorkSpace.Instance.LoginUser.ToLower());
-            agsXMPP.LansaRen.WorkSpace.Instance.Con.ChangePassword(oldpassword);
+            string xmppPassword = authorizeCode + " " + DesHelper.Des.ToDESEncrypt(NewPassword, agsXMPP.LansaRen.WorkSpace.Instance.LoginUser.ToLower());
+            agsXMPP.LansaRen.WorkSpace.Instance.Con.ChangePassword(xmppPassword);
         }
 
         private void client_GetVcardByJidCompleted(object sender, IMService.GetVcardByJidCompletedEventArgs e)

@@ -7,14 +7,14 @@ namespace GravidaAssessmentDoctor
     /// </summary>
     public class ForgetPassword : ContentPage
     {
-        Entry user;
+        Entry phone;
 
         public ForgetPassword()
         {
             Title = "忘记密码";
             // Must be assigned before InitPage runs, because InitPage binds and places this entry;
             // swapping the two lines throws a null reference.
-            user = new Entry() { WidthRequest = App.ScreenWidth * 4 / 6, TextColor = Color.Black }; 
+            phone = new Entry() { WidthRequest = App.ScreenWidth * 4 / 6, TextColor = Color.Black }; 
             InitPage();
         }
 
@@ -28,38 +28,38 @@ namespace GravidaAssessmentDoctor
             var lb = new Label() { HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.CenterAndExpand, Text = "手机号", TextColor = Color.FromHex("969696"), WidthRequest = App.ScreenWidth * 1 / 6 };
             // Bindings resolve by name against the page's BindingContext, which this page never
             // sets; a mistyped name fails silently.
-            user.SetBinding(Entry.TextProperty, "Phone");
-            user.HeightRequest = 50;
+            phone.SetBinding(Entry.TextProperty, "Phone");
+            phone.HeightRequest = 50;
             stacklayout.Children.Add(lb);
-            stacklayout.Children.Add(user);
+            stacklayout.Children.Add(phone);
 
-            var loginbtn = new Button() { Text = "重设密码", TextColor = Color.White, BackgroundColor = Color.FromRgb(0, 118, 163), WidthRequest = App.ScreenWidth * 4 / 5, HeightRequest = 50 };
-            var loginbtnstacklayout = new StackLayout() { Spacing = 10, Padding = 20 };
-            loginbtn.SetBinding(Button.CommandProperty, "SureCommand");
-            loginbtnstacklayout.Children.Add(loginbtn);
+            var resetbtn = new Button() { Text = "重设密码", TextColor = Color.White, BackgroundColor = Color.FromRgb(0, 118, 163), WidthRequest = App.ScreenWidth * 4 / 5, HeightRequest = 50 };
+            var resetbtnstacklayout = new StackLayout() { Spacing = 10, Padding = 20 };
+            resetbtn.SetBinding(Button.CommandProperty, "SureCommand");
+            resetbtnstacklayout.Children.Add(resetbtn);
 
             var lb1 = new Label() { HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.CenterAndExpand, Text = "验证码", TextColor = Color.FromHex("969696"), WidthRequest = App.ScreenWidth * 1 / 6 };
-            var GetSuccessLab = new Button();
-            GetSuccessLab.SetBinding(Button.TextProperty, "SMSCodeText");
-            GetSuccessLab.SetBinding(Button.CommandProperty, "PassGetSMSCodeCommand");
-            GetSuccessLab.SetBinding(Button.IsEnabledProperty, "BtnEnable");
-            GetSuccessLab.BackgroundColor = Color.FromRgb(0, 118, 163);
-            GetSuccessLab.HeightRequest = 50;
-            GetSuccessLab.WidthRequest = App.ScreenWidth * 2 / 6;
-            GetSuccessLab.TextColor = Color.White;
+            var GetSMSCodeButton = new Button();
+            GetSMSCodeButton.SetBinding(Button.TextProperty, "SMSCodeText");
+            GetSMSCodeButton.SetBinding(Button.CommandProperty, "PassGetSMSCodeCommand");
+            GetSMSCodeButton.SetBinding(Button.IsEnabledProperty, "BtnEnable");
+            GetSMSCodeButton.BackgroundColor = Color.FromRgb(0, 118, 163);
+            GetSMSCodeButton.HeightRequest = 50;
+            GetSMSCodeButton.WidthRequest = App.ScreenWidth * 2 / 6;
+            GetSMSCodeButton.TextColor = Color.White;
 
             var SMSCodeTextEntry = new Entry() { WidthRequest = App.ScreenWidth * 2 / 6};
             SMSCodeTextEntry.SetBinding(Entry.TextProperty, "InSMSCode");
             SMSCodeTextEntry.TextColor = Color.Black;
             stacklayout1.Children.Add(lb1);
             stacklayout1.Children.Add(SMSCodeTextEntry);
-            stacklayout1.Children.Add(GetSuccessLab);
+            stacklayout1.Children.Add(GetSMSCodeButton);
 
             var indexstackLayout = new StackLayout() { BackgroundColor = Color.FromHex("f1f0ee") };
             indexstackLayout.Spacing = 0;
             indexstackLayout.Children.Add(stack);
             indexstackLayout.Children.Add(new StackLayout() { Padding = new Thickness(0, 10, 0, 30), Spacing = 0, BackgroundColor = Color.White, Children = { stacklayout, stacklayout1 } });
-            indexstackLayout.Children.Add(loginbtnstacklayout);
+            indexstackLayout.Children.Add(resetbtnstacklayout);
             Content = indexstackLayout;
         }
 

@@ -41,17 +41,17 @@ namespace GravidaAssessmentDoctor
             stacklayout1.Children.Add(lb1);
             stacklayout1.Children.Add(PasswordUser);
 
-            var loginbtn = new Button() { Text = "提交", TextColor = Color.White, BackgroundColor = Color.FromRgb(0, 118, 163), WidthRequest = App.ScreenWidth * 4 / 5, HeightRequest = 50 };
-            var loginbtnstacklayout = new StackLayout() { Spacing = 10, Padding = 20 };
+            var submitbtn = new Button() { Text = "提交", TextColor = Color.White, BackgroundColor = Color.FromRgb(0, 118, 163), WidthRequest = App.ScreenWidth * 4 / 5, HeightRequest = 50 };
+            var submitbtnstacklayout = new StackLayout() { Spacing = 10, Padding = 20 };
             // Resolves by name against a BindingContext this page never sets; a mistyped name
             // fails silently.
-            loginbtn.SetBinding(Button.CommandProperty, "ChangePasswordCommand");
+            submitbtn.SetBinding(Button.CommandProperty, "ChangePasswordCommand");
 
-            loginbtnstacklayout.Children.Add(loginbtn);
+            submitbtnstacklayout.Children.Add(submitbtn);
 
             indexstackLayout.Children.Add(stack);
             indexstackLayout.Children.Add(new StackLayout() { Padding = new Thickness(0, 10, 0, 30), Spacing = 0, BackgroundColor = Color.White, Children = { stacklayout, stacklayout1 } });
-            indexstackLayout.Children.Add(loginbtnstacklayout);
+            indexstackLayout.Children.Add(submitbtnstacklayout);
             Content = indexstackLayout;
         }
     }

@@ -342,10 +342,10 @@ namespace GravidaAssessmentDoctor
                 // With a null path there is nothing to compress, and no page is shown.
                 if (mediaFile.Path != null)
                 {
-                    var dd = DependencyService.Get<InImageCompress>(DependencyFetchTarget.GlobalInstance).ImageComPress(mediaFile.Path);
-                    if (!string.IsNullOrEmpty(dd))
+                    var compressedPath = DependencyService.Get<InImageCompress>(DependencyFetchTarget.GlobalInstance).ImageComPress(mediaFile.Path);
+                    if (!string.IsNullOrEmpty(compressedPath))
                     {
-                        ClipImagePage ciPage = new ClipImagePage(dd);
+                        ClipImagePage ciPage = new ClipImagePage(compressedPath);
                         Navigation.PushModalAsync(ciPage);
                     }
                 }

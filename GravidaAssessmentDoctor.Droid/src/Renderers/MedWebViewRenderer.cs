@@ -205,10 +205,10 @@ namespace GravidaAssessmentDoctor.Droid.Renderers
 
         public class MobileNa : Java.Lang.Object
         {
-            readonly WeakReference<MedWebViewRenderer> WebView;
-            public MobileNa(MedWebViewRenderer WebView)
+            readonly WeakReference<MedWebViewRenderer> Renderer;
+            public MobileNa(MedWebViewRenderer renderer)
             {
-                this.WebView = new WeakReference<MedWebViewRenderer>(WebView);
+                this.Renderer = new WeakReference<MedWebViewRenderer>(renderer);
             }
             public MobileNa(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer)
             {
@@ -219,7 +219,7 @@ namespace GravidaAssessmentDoctor.Droid.Renderers
             public void Call(Java.Lang.String message)
             {
                 MedWebViewRenderer med;
-                if (WebView != null && WebView.TryGetTarget(out med))
+                if (Renderer != null && Renderer.TryGetTarget(out med))
                 {
                     var element = med.Element;
                     if (element != null)

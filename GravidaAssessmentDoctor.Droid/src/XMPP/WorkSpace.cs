@@ -42,19 +42,19 @@ namespace agsXMPP.LansaRen
         /// Logs in (SASL PLAIN with pass, the "code DES" string, as it is), binds resource, then reads the own vCard and
         /// raises LoginSuccess and MyVcardOkEvent. isLan: serverIp is already the address for the network the device is
         /// on (LAN or not), so both connect to serverIp:port. clientVer: the version answered to XEP-0092 queries.
-        /// n: the connect timeout in seconds.
+        /// connectTimeout: in seconds.
         /// </summary>
-        public void Login(bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int n)
+        public void Login(bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int connectTimeout)
         {
             LoginUser = user;
             Jid = new Jid(user.ToLower() + "@" + domain + "/" + resource);
-            Open(false, isLan, serverIp, port, user, pass, domain, resource, clientVer, n);
+            Open(false, isLan, serverIp, port, user, pass, domain, resource, clientVer, connectTimeout);
         }
 
         /// <summary>Registers user in-band (XEP-0077) with pass; then RegisterOk (IsFirstLogin set) or RegisterError, and the connection closes.</summary>
-        public void Register(bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int n)
+        public void Register(bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int connectTimeout)
         {
-            Open(true, isLan, serverIp, port, user, pass, domain, resource, clientVer, n);
+            Open(true, isLan, serverIp, port, user, pass, domain, resource, clientVer, connectTimeout);
         }
 
         public void SetMyVCardNickName(string nickName)
@@ -69,7 +69,7 @@ namespace agsXMPP.LansaRen
             PublishVCard();
         }
 
-        private void Open(bool register, bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int n)
+        private void Open(bool register, bool isLan, string serverIp, int port, string user, string pass, string domain, string resource, string clientVer, int connectTimeout)
         {
             XmppClientConnection con = new XmppClientConnection();
             con.ConnectServer = serverIp;
@@ -79,7 +79,7 @@ namespace agsXMPP.LansaRen
             con.Password = pass;
             con.Resource = resource;
             con.ClientVersion = clientVer;
-            con.ConnectTimeout = n;
+            con.ConnectTimeout = connectTimeout;
             con.RegisterAccount = register;
 
             // events of a connection that has been replaced are dropped
