@@ -72,8 +72,7 @@ namespace GravidaAssessmentDoctor.Droid
          */
         private void updateStatus(string status, List<LockPatternView.Cell> pattern)
         {
-            string porto = status;
-            switch (porto)
+            switch (status)
             {
                 case "DEFAULT":
                     {
@@ -276,8 +275,7 @@ namespace GravidaAssessmentDoctor.Droid
             }
             public void OnClick(View v)
             {
-                int i = v.Id;
-                switch (i)
+                switch (v.Id)
                 {
                     case (Resource.Id.btn_reset):
                         mCreateGesturePasswordActivity.resetLockPattern();

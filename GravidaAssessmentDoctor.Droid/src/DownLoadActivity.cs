@@ -79,8 +79,7 @@ namespace GravidaAssessmentDoctor.Droid
                 
             }
 
-            var url = new Uri(ApkUrl);
-            StartDownloadHandler(url);
+            StartDownloadHandler(new Uri(ApkUrl));
         }
 
         private void client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)

@@ -56,8 +56,7 @@ namespace GravidaAssessmentDoctor.Droid
          */
         private void updateStatus(string status)
         {
-            string porto = status;
-            switch (porto)
+            switch (status)
             {
                 case "DEFAULT":
                     {
@@ -170,8 +169,7 @@ namespace GravidaAssessmentDoctor.Droid
             }
             public void OnClick(View v)
             {
-                int i = v.Id;
-                if (i == Resource.Id.btn_forget_gesture)
+                if (v.Id == Resource.Id.btn_forget_gesture)
                 {
                     mLoginGesturePasswordActivity.inputTitleDialog();
                 }

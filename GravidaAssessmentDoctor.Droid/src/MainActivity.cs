@@ -269,15 +269,13 @@ namespace GravidaAssessmentDoctor.Droid
         {
             if (e.Error == null && e.Result != null)
             {
-                IMService.VcardInformation vdata = e.Result;
-                UserAppVM.Instance.NickName = vdata.NickName;
+                UserAppVM.Instance.NickName = e.Result.NickName;
             }
         }
 
         private void App_ChangePotoEvent(object sender, EventArgs e)
         {
-            byte[] imgBty = sender as byte[];
-            agsXMPP.LansaRen.WorkSpace.Instance.SetMyVCardPhoto(imgBty);
+            agsXMPP.LansaRen.WorkSpace.Instance.SetMyVCardPhoto(sender as byte[]);
         }
 
         private void App_ExitUserEvent(object sender, EventArgs e)
@@ -769,8 +767,7 @@ namespace GravidaAssessmentDoctor.Droid
 
         private double ConvertPixelsToDp(double pixelValue)
         {
-            var dp = (pixelValue) / this.Resources.DisplayMetrics.Density;
-            return dp;
+            return pixelValue / this.Resources.DisplayMetrics.Density;
         }
         public double getStatusBarHeight()
         {

@@ -222,8 +222,7 @@ namespace GravidaAssessmentDoctor
 				}
                 // One popup instance is shared across taps. The push is not awaited, so only
                 // exceptions thrown synchronously reach the catch below.
-                InPasswordPopu newinpwPage = InPasswordPopu.Instance;
-                this.Navigation.PushPopupAsync(newinpwPage, true);
+                this.Navigation.PushPopupAsync(InPasswordPopu.Instance, true);
 
 
 
@@ -242,8 +241,7 @@ namespace GravidaAssessmentDoctor
 					return;
 				}
 
-                AboutPage newPage = AboutPage.Instance;
-                Navigation.PushModalAsync(newPage);
+                Navigation.PushModalAsync(AboutPage.Instance);
 			}
 			catch (Exception ex)
 			{

@@ -115,7 +115,7 @@ namespace GravidaAssessmentDoctor
             }
             HeightRequest = App.ScreenHeight;
             WidthRequest = App.ScreenWidth;
-            var sr = new StackLayout()
+            Content = new StackLayout()
             {
                 Spacing = 0,
                 Children =
@@ -124,9 +124,6 @@ namespace GravidaAssessmentDoctor
                         web
                     }
             };
-
-            StackLayout layout = sr;
-            Content = layout;
         }
 
         private void Web_LoadFailedEvent(object sender, EventArgs e)

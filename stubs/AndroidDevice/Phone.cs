@@ -337,7 +337,7 @@ namespace AndroidDevice
                     if (e is Xamarin.Forms.Button button)
                     {
                         if (!button.IsEnabled) continue;
-                        ((IButtonController)button).SendClicked();
+                        button.SendClicked();
                         return true;
                     }
                     for (Element x = e; x != null && x != page.Parent; x = x.Parent)

@@ -20,8 +20,7 @@ namespace MedServer
         public void Start()
         {
             listener.Start();
-            var t = new Thread(Loop) { IsBackground = true, Name = GetType().Name };
-            t.Start();
+            new Thread(Loop) { IsBackground = true, Name = GetType().Name }.Start();
         }
 
         void Loop()

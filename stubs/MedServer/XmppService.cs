@@ -291,8 +291,7 @@ namespace MedServer
             if (type == "set")
             {
                 if (owner != user) { Error(iq, "auth", "forbidden"); return; }
-                var v = new XElement(q);
-                lock (store) store.Accounts[user].VCard = v.ToString(SaveOptions.DisableFormatting);
+                lock (store) store.Accounts[user].VCard = new XElement(q).ToString(SaveOptions.DisableFormatting);
                 Result(iq, null);
                 return;
             }

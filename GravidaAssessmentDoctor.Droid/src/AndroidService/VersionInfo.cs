@@ -14,8 +14,7 @@ namespace GravidaAssessmentDoctor.Droid.AndroidService
             try
             {
                 var context = global::Android.App.Application.Context;
-                string version = context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
-                return version;
+                return context.PackageManager.GetPackageInfo(context.PackageName, 0).VersionName;
             }
             catch (Exception ex)
             {

@@ -133,8 +133,7 @@ namespace GravidaAssessmentDoctor.Droid.Renderers
             private readonly GestureDetector detector;
             public NativeWebView(MedWebViewRenderer renderer) : base(renderer.Context)
             {                
-                var myGestureListener = new MyGestureListener(renderer);
-                detector = new GestureDetector(this.Context, myGestureListener);
+                detector = new GestureDetector(this.Context, new MyGestureListener(renderer));
             }
             public NativeWebView(IntPtr ptr, JniHandleOwnership handle) : base(ptr, handle)
             {

@@ -52,7 +52,7 @@ namespace Android.Runtime
             if (handle == IntPtr.Zero) return null;
             var list = new JavaList<T>();
             if (JavaHost.Get(handle)?.Value is List<IntPtr> items)
-                foreach (var h in items) list.Add((T)(object)Java.Lang.Object.GetObject(h, typeof(T)));
+                foreach (var h in items) list.Add((T)Java.Lang.Object.GetObject(h, typeof(T)));
             return list;
         }
 
