@@ -261,8 +261,7 @@ namespace GravidaAssessmentDoctor.Droid
         {
             string NewPassword = sender as string;
             string authorizeCode = await MedService.MyService.Instance.CreateRandomAuthorizeCode(agsXMPP.LansaRen.WorkSpace.Instance.LoginUser.ToLower());
-            string xmppPassword = authorizeCode + " " + DesHelper.Des.ToDESEncrypt(NewPassword, agsXMPP.LansaRen.WorkSpace.Instance.LoginUser.ToLower());
-            agsXMPP.LansaRen.WorkSpace.Instance.Con.ChangePassword(xmppPassword);
+            agsXMPP.LansaRen.WorkSpace.Instance.Con.ChangePassword(PassHelp.CreatePass(authorizeCode, NewPassword, agsXMPP.LansaRen.WorkSpace.Instance.LoginUser));
         }
 
         private void client_GetVcardByJidCompleted(object sender, IMService.GetVcardByJidCompletedEventArgs e)
