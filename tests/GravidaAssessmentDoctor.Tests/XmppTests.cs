@@ -58,7 +58,10 @@ namespace GravidaAssessmentDoctor.Tests
         {
             while (raised.TryTake(out _)) { }
             ws.Login(false, "127.0.0.1", 5222, user, PassHelp.CreatePass(Code(user), password, user), "medserver", "Mobile", "1.0", 10);
-            return Next().Item1;
+            string r = Next().Item1;
+            // a refused login's connection closes; its event must not reach the next test
+            if (r == "AuthError") Assert.Equal("Disconnected", Next().Item1);
+            return r;
         }
 
         private static Tuple<string, object> Register(string user, string password)
