@@ -138,6 +138,39 @@ namespace GravidaAssessmentDoctor.Droid
             LoadApplication(AndroidApplication);
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            agsXMPP.LansaRen.WorkSpace.Instance.LoginSuccess -= Instance_LoginSuccess;
+            agsXMPP.LansaRen.WorkSpace.Instance.AuthError -= Instance_AuthError;
+            agsXMPP.LansaRen.WorkSpace.Instance.RegisterOk -= Instance_RegisterOk;
+            agsXMPP.LansaRen.WorkSpace.Instance.RegisterError -= Instance_RegisterError;
+            agsXMPP.LansaRen.WorkSpace.Instance.XmppConnectionStateDisconnectedEvent -= Instance_XmppConnectionStateDisconnectedEvent;
+            agsXMPP.LansaRen.WorkSpace.Instance.MyVcardOkEvent -= Instance_MyVcardOkEvent;
+            agsXMPP.LansaRen.WorkSpace.Instance.SendUserConflictErrorEvent -= Instance_SendUserConflictErrorEvent;
+            agsXMPP.LansaRen.WorkSpace.Instance.ChangePasswordSuccessEvent -= Instance_ChangePasswordSuccessEvent;
+            agsXMPP.LansaRen.WorkSpace.Instance.ExceptionEvent -= Instance_ExceptionEvent;
+
+            App.PermissionEvent -= App_PermissionEvent;
+            App.ShowToastEvent -= App_ShowToastEvent;
+            App.ShowProgressEvent -= App_ShowProgressEvent;
+            App.DismissProgressEvent -= App_DismissProgressEvent;
+            LoginVM.Instance.UserLoginEvent -= Instance_UserLoginEvent;
+            UserRegisterVM.Instance.RegisterUserEvent -= Instance_RegisterUserEvent;
+
+            App.ExitUserEvent -= App_ExitUserEvent;
+            App.ChangePotoEvent -= App_ChangePotoEvent;
+            ChangePasswordVM.Instance.ChangePasswordEvent -= Instance_ChangePasswordEvent;
+            ChangeInfoVM.Instance.ChangeInfoEvent -= Instance_ChangeInfoEvent;
+            App.SetToLoginPageEvent -= App_SetToLoginPageEvent;
+            Plugin.Connectivity.CrossConnectivity.Current.ConnectivityChanged -= Current_ConnectivityChanged;
+            App.WLanChangedEvent -= App_WLanChangedEvent;
+            App.SetOrientationEvent -= App_SetOrientationEvent;
+            App.OnResumeEvent -= App_OnResumeEvent;
+            App.ChangeGesturePasswordEvent -= App_ChangeGesturePasswordEvent;
+            App.OnSleepEvent -= App_OnSleepEvent;
+        }
+
         private void App_OnSleepEvent(object sender, EventArgs e)
         {
             if (!isAppOnFreground())
@@ -620,8 +653,8 @@ namespace GravidaAssessmentDoctor.Droid
         {
             if (IsAutomaticLogin)
             {
-                AsycLogin(LocalUser, LocalPassword);
-                return;
+                IsAutomaticLogin = false;
+                RunOnUiThread(() => App_SetToLoginPageEvent(null, EventArgs.Empty));
             }
 
             if (agsXMPP.LansaRen.WorkSpace.Instance.IsFirstLogin)
@@ -736,11 +769,13 @@ namespace GravidaAssessmentDoctor.Droid
                 }
                 else
                 {
+                    await Task.Delay(5000);
                     AsycLogin(LocalUser, LocalPassword);
                 }
             }
             else
             {
+                await Task.Delay(5000);
                 AsycLogin(LocalUser, LocalPassword);
             }
         }

@@ -94,6 +94,13 @@ namespace GravidaAssessmentDoctor.Tests
                     phone.Do("type 3 654321");
                     phone.Expect("tap 提交", "Toast: 密码修改成功！");
                 }
+                // changed elsewhere: the saved login is refused once, and the Login page asks for the new one
+                Restore("13800000002", "change2");
+                using (var phone = new PhoneSession(data))
+                {
+                    Assert.True(phone.WaitFor("Toast: 用户名或密码错误！"), phone.Shown);
+                    phone.Expect("draw 0,1,2,5", "[忘记密码]");
+                }
             }
             finally
             {

@@ -77,6 +77,14 @@ namespace GravidaAssessmentDoctor.Tests
 
             Register("doctor1", "123456", "李医生");
             Assert.True(Phone.WaitFor("Toast: 注册失败,该账号已被注册！"), Phone.Screen());
+
+            // back closes the app and the launcher opens it again: the closed MainActivity answers no more events
+            Assert.Null(Phone.Do("back"));
+            Assert.True(Phone.WaitFor("(home screen: the app is closed)"), Phone.Screen());
+            DeviceHost.Launch(typeof(GravidaAssessmentDoctor.Droid.MainActivity));
+            Assert.True(Phone.WaitFor("== LoginGesturePasswordActivity ==", 20000), Phone.Screen());
+            DeviceHost.Run(() => GravidaAssessmentDoctor.App.ShowToast("once"));
+            lock (DeviceHost.Gate) Assert.Single(DeviceHost.ToastLog, "once");
         }
     }
 }
